@@ -1,0 +1,12 @@
+namespace Infragistics.Windows.Editors
+{
+    internal enum State
+    {
+        Initial,
+        LiteralEscape,
+        Date, 
+        Time,
+        Number,
+        FractionPart,
+    }
+}
