@@ -5,7 +5,6 @@ using System.Text;
 using Infragistics.Windows.Selection;
 using System.Windows;
 using System.Windows.Controls;
-using Infragistics.Windows.Editors.Events;
 using Infragistics.Windows.Automation.Peers.Editors;
 using System.Windows.Automation.Peers;
 using System.Globalization;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.ComponentModel;
-using Infragistics.Windows.Events;
 
 namespace Infragistics
 {

@@ -1,0 +1,31 @@
+using System.Globalization;
+using System.Resources;
+
+namespace Infragistics.Shared
+{
+	/// <summary>
+	/// Returns the library's strings, from SR.resx.
+	/// </summary>
+	internal static class SR
+	{
+		#region Private Members
+
+		private static readonly ResourceManager _resources = new ResourceManager( typeof( SR ) );
+		#endregion //Private Members
+
+		#region GetString
+		/// <summary>
+		/// Returns the named string, formatted with <paramref name="args"/> when there are any.
+		/// </summary>
+		internal static string GetString( string name, params object[] args )
+		{
+			string text = _resources.GetString( name );
+
+			if ( null == args || args.Length == 0 )
+				return text;
+
+			return string.Format( CultureInfo.CurrentCulture, text, args );
+		}
+		#endregion //GetString
+	}
+}
