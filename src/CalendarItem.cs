@@ -242,7 +242,7 @@ namespace Infragistics.Windows.Editors
 		public bool IsLeadingOrTrailingItem
 		{
 			get { return (bool)this.GetValue( CalendarItem.IsLeadingOrTrailingItemProperty ); }
-			set { this.SetValue( CalendarItem.IsLeadingOrTrailingItemProperty, value ); }
+			set { this.SetValue( CalendarItem.IsLeadingOrTrailingItemPropertyKey, value ); }
 		}
 		internal static readonly DependencyPropertyKey IsLeadingOrTrailingItemPropertyKey;
 
