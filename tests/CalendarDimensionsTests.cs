@@ -31,7 +31,10 @@ namespace Infragistics.Windows.Editors.Tests
 		[Fact]
 		public void TextUsesTheCulturesListSeparator()
 		{
-			Assert.Equal( new CalendarDimensions( 2, 3 ), Converter.ConvertFrom( null, new CultureInfo( "de-DE" ), "2;3" ) );
+			CultureInfo deDE = new CultureInfo( "de-DE" );
+
+			Assert.Equal( new CalendarDimensions( 2, 3 ), Converter.ConvertFrom( null, deDE, "2;3" ) );
+			Assert.Equal( "2;3", Converter.ConvertTo( null, deDE, new CalendarDimensions( 2, 3 ), typeof( string ) ) );
 		}
 
 		[Theory]
