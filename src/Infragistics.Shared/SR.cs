@@ -10,7 +10,9 @@ namespace Infragistics.Shared
 	{
 		#region Private Members
 
-		private static readonly ResourceManager _resources = new ResourceManager( typeof( SR ) );
+		// Read as a plain resource set: a ResourceManager reads the assembly's attributes, and the ThemeInfo
+		// attribute cannot be loaded where WPF is not, so the strings would not be found off Windows.
+		private static readonly ResourceSet _resources = new ResourceSet( typeof( SR ).Assembly.GetManifestResourceStream( typeof( SR ).FullName + ".resources" ) );
 		#endregion //Private Members
 
 		#region GetString
