@@ -711,8 +711,8 @@ namespace Infragistics.Windows.Editors
 			{
 				TypeConverter converter = TypeDescriptor.GetConverter( typeof( int ) );
 
-				int row = (int)converter.ConvertFromString( (ITypeDescriptorContext)null, culture, tokens[0] );
-				int column = (int)converter.ConvertFromString( (ITypeDescriptorContext)null, culture, tokens[1] );
+				int row = (int)converter.ConvertFromString( null, culture, tokens[0] );
+				int column = (int)converter.ConvertFromString( null, culture, tokens[1] );
 
 				return new CalendarDimensions( row, column );
 			}
